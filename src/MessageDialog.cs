@@ -1,0 +1,46 @@
+using System.Collections.Generic;
+using System.Windows.Forms;
+using System.Drawing;
+
+internal sealed partial class MessageDialog : Form
+{
+    public MessageDialog(string Msg, string Title, string icon)
+    {
+        var _lbl = new Label();
+        var _ok = new Button();
+        var _pic = new PictureBox();
+        SuspendLayout();
+        _pic.Image = (Image)az(icon);
+        _pic.Location = new Point(8, 8);
+        _pic.Size = new Size(48, 48);
+        _pic.TabStop = false;
+        _lbl.Location = new Point(64, 24);
+        _lbl.Size = new Size(310, 114);
+        _lbl.Text = Msg;
+        _ok.FlatStyle = FlatStyle.System;
+        _ok.Location = new Point(169, 162);
+        _ok.TabIndex = 0;
+        _ok.Text = StringTable.ik(487490707);
+        _ok.Click += this.az;
+        AutoScaleBaseSize = new Size(5, 13);
+        ClientSize = new Size(388, 197);
+        {
+            var withBlock = Controls;
+            Control[] controls = new Control[3];
+            controls[0] = _ok;
+            controls[1] = _lbl;
+            controls[2] = _pic;
+            withBlock.AddRange(controls);
+        }
+
+        AcceptButton = _ok;
+        CancelButton = _ok;
+        FormBorderStyle = FormBorderStyle.FixedDialog;
+        MaximizeBox = false;
+        MinimizeBox = false;
+        Text = Title;
+        StartPosition = FormStartPosition.CenterScreen;
+        TopMost = true;
+        ResumeLayout(false);
+    }
+}
