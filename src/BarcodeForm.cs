@@ -49,6 +49,17 @@ public sealed class BarcodeForm : Form
     public BarcodeForm()
     {
         InitializeComponent();
+        // Mono's DataGridView never raises RowHeaderMouseDoubleClick; a double-click on a row
+        // header is handed to its handler here, as WinForms does on Windows.
+        if (Type.GetType("Mono.Runtime") != null)
+            dataGridView1.MouseDoubleClick += new MouseEventHandler(dataGridView1_MouseDoubleClick);
+    }
+
+    private void dataGridView1_MouseDoubleClick(object sender, MouseEventArgs e)
+    {
+        DataGridView.HitTestInfo hit = dataGridView1.HitTest(e.X, e.Y);
+        if (hit.Type == DataGridViewHitTestType.RowHeader)
+            dataGridView1_RowHeaderMouseDoubleClick(sender, new DataGridViewCellMouseEventArgs(-1, hit.RowIndex, e.X, e.Y, e));
     }
 
     protected override void Dispose(bool disposing)
@@ -285,8 +296,8 @@ public sealed class BarcodeForm : Form
 
         while (dr.Read())
         {
-            // Despite its name this list is filled with barcodes, not names, in table order.
-            isimComboBox.Items.Add(dr["barkod"].ToString());
+            // The name list is filled with names, in table order.
+            isimComboBox.Items.Add(dr["isim"].ToString());
         }
 
         dr.Close();

@@ -130,6 +130,17 @@ public sealed class MainForm : Form
     private void MainForm_Load(object sender, EventArgs e)
     {
         TextBox1.Text = aktivasKodas.ToString();
+
+        // A serial saved by btnAktyvuoti_Click that matches this machine's code opens the main
+        // window in this window's place; closing it ends the program.
+        string lisans = StringTable.ik(487491415);
+        if (File.Exists(lisans) && DecodeBase64(File.ReadAllText(lisans)) == CalculateCode(aktivasKodas).ToString())
+        {
+            labelPrintForm.SourceId = aktivasKodas;
+            labelPrintForm.FormClosed += this.MainForm_FormClosed;
+            labelPrintForm.Show();
+            BeginInvoke(new MethodInvoker(Hide));
+        }
     }
 
     private int CalculateCode(int skaicius)

@@ -43,4 +43,17 @@ internal sealed partial class MessageDialog : Form
         TopMost = true;
         ResumeLayout(false);
     }
+
+    /// <summary>
+    /// The image of the SystemIcons icon of that name: Information, Warning, Error, Question...
+    /// </summary>
+    private Image az(string icon)
+    {
+        return ((Icon)typeof(SystemIcons).GetProperty(icon).GetValue(null, null)).ToBitmap();
+    }
+
+    private void az(object sender, System.EventArgs e)
+    {
+        Close();
+    }
 }
