@@ -14,7 +14,6 @@ public class EtiketTests
     /// </summary>
     private static LabelPrintForm AnaPencere()
     {
-        Yardimci.Klasor();
         var pencere = new LabelPrintForm();
         ThreadExceptionEventHandler yoksay = (s, e) => { };
         Application.ThreadException += yoksay;
