@@ -388,6 +388,10 @@ public sealed class BarcodeForm : Form
 
     private void silveengelle()
     {
+        // Before any search, or after one that found nothing, there is no row to delete.
+        if (dataGridView1.CurrentRow == null)
+            return;
+
         if (MessageBox.Show(dataGridView1.CurrentRow.Cells[0].Value.ToString() + "'ı silmek istediğinizden emin misiniz?", "barcodes.example", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == System.Windows.Forms.DialogResult.Yes)
         {
 

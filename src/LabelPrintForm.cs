@@ -106,6 +106,13 @@ public sealed class LabelPrintForm : Form
         grafik.DrawString(BarkodIconum.Text, AltYaziTipi, Brushes.Black, new PointF((AralikX - AltYaziW) / 2, Konumum));
         Konumum += AltYaziBoyutu;
         KonYuk = Convert.ToInt32(Konumum);
+
+        // The screen Graphics and the fonts are made anew on each draw, so they are released here.
+        grafik.Dispose();
+        BarkodAdiYaziTipi.Dispose();
+        AltYaziTipi.Dispose();
+        AdetYaziTipi.Dispose();
+        ReyonYaziTipi.Dispose();
     }
 
     /// <summary>
@@ -176,6 +183,9 @@ public sealed class LabelPrintForm : Form
         using (Graphics graph = Grafik.CreateGraphics())
         {
             System.Drawing.Size BoyutI = Grafik.Size;
+            // The bitmap of the previous print is replaced, so it is released first.
+            if (BarkodResmi != null)
+                BarkodResmi.Dispose();
             BarkodResmi = new Bitmap(BoyutI.Width, BoyutI.Height, graph);
             Graphics GrafikI = Graphics.FromImage(BarkodResmi);
 
@@ -185,9 +195,10 @@ public sealed class LabelPrintForm : Form
             // 0xCC0020 is the GDI SRCCOPY raster operation, a straight pixel copy. The bitmap is
             // sized from Grafik.Size, but only the client rectangle is copied.
             BitBlt(BarkodYaz, 0, 0, Grafik.ClientRectangle.Width, Grafik.ClientRectangle.Height, itarafi, 0, 0, 0xCC0020);
-            // Both device contexts are released here, before the Graphics objects go out of use.
+            // Both device contexts are released here, then the bitmap's Graphics itself.
             graph.ReleaseHdc(itarafi);
             GrafikI.ReleaseHdc(BarkodYaz);
+            GrafikI.Dispose();
         }
     }
 

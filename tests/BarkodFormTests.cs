@@ -64,6 +64,19 @@ public class BarkodFormTests
     }
 
     [Fact]
+    public void SatirYokkenSilHicbirSeyYapmaz()
+    {
+        BarcodeForm arama = Ac();
+        Yardimci.Alan<TextBox>(arama, "kelimeBox").Text = "Kiraz";
+        Bul(arama, "kelimeRadio");
+
+        Yardimci.Alan<ToolStripMenuItem>(arama, "silMenuItem").PerformClick();
+
+        Assert.Equal("3\n", Yardimci.Sqlite("select count(*) from baglantili;"));
+        arama.Dispose();
+    }
+
+    [Fact]
     public void SatirBasinaCiftTiklamaBarkoduVerir()
     {
         BarcodeForm arama = Ac();
