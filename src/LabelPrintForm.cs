@@ -67,12 +67,12 @@ public sealed class LabelPrintForm : Form
         float ReyonW = Boyut.Width;
 
         Konumum = 0;
-        EtiketAyar.cg(Convert.ToInt32(BarkodOlcusu.Text));
-        EtiketAyar.ce(StringTable.ik(487495158));
-        EtiketAyar.ch(Convert.ToInt32(UrunAdiBoyutu));
-        EtiketAyar.cf(iconAzalt.Checked);
-        EtiketAyar.cf(comboBox6.SelectedIndex + 1);
-        EtiketAyar.ce(Convert.ToInt32(SolBosBarkoduKonumTextBox.Text));
+        EtiketAyar.CubukYuksekligiAyarla(Convert.ToInt32(BarkodOlcusu.Text));
+        EtiketAyar.YaziTipiAyarla(StringTable.ik(487495158));
+        EtiketAyar.YaziBoyutuAyarla(Convert.ToInt32(UrunAdiBoyutu));
+        EtiketAyar.YaziGoster(iconAzalt.Checked);
+        EtiketAyar.ModulGenisligiAyarla(comboBox6.SelectedIndex + 1);
+        EtiketAyar.UstBoslukAyarla(Convert.ToInt32(SolBosBarkoduKonumTextBox.Text));
 
         AralikX = float.Parse(BarkodAgacGenisligi.Text);
 
@@ -88,13 +88,13 @@ public sealed class LabelPrintForm : Form
         // text that matches none of them draws nothing here, yet the position below still
         // advances.
         if (comboBox5.Text == StringTable.ik(487495162))
-            EtiketAyar.cg(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
+            EtiketAyar.Ean13Ciz(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
         if (comboBox5.Text == StringTable.ik(487495049))
-            EtiketAyar.ce(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
+            EtiketAyar.Code128Ciz(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
         if (comboBox5.Text == StringTable.ik(487495068))
-            EtiketAyar.cf(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
+            EtiketAyar.Code39Ciz(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
         if (comboBox5.Text == StringTable.ik(487495093))
-            EtiketAyar.ch(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
+            EtiketAyar.Ean8Ciz(grafik, UrunAdi, 0, Convert.ToInt32(Konumum));
 
         // The space reserved for the barcode is the two offset boxes plus the barcode height,
         // whether or not anything was drawn.

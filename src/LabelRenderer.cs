@@ -15,56 +15,52 @@ public sealed class LabelRenderer
     private int modulGenisligi;
     private int ustBosluk;
 
-    public void cg(int yukseklik)
+    public void CubukYuksekligiAyarla(int yukseklik)
     {
         cubukYuksekligi = yukseklik;
     }
 
-    public void ce(string yaziTipiAdi)
+    public void YaziTipiAyarla(string yaziTipiAdi)
     {
         yaziTipi = yaziTipiAdi;
     }
 
-    public void ch(int boyut)
+    public void YaziBoyutuAyarla(int boyut)
     {
         yaziBoyutu = boyut;
     }
 
-    public void cf(bool goster)
+    public void YaziGoster(bool goster)
     {
         yaziGoster = goster;
     }
 
-    public void cf(int genislik)
+    public void ModulGenisligiAyarla(int genislik)
     {
         modulGenisligi = genislik;
     }
 
-    public void ce(int bosluk)
+    public void UstBoslukAyarla(int bosluk)
     {
         ustBosluk = bosluk;
     }
 
-    // EAN-13
-    public void cg(Graphics g, string kod, int x, int y)
+    public void Ean13Ciz(Graphics g, string kod, int x, int y)
     {
         Ciz(g, new EAN13Writer().encode(kod), kod, x, y);
     }
 
-    // Code 128
-    public void ce(Graphics g, string kod, int x, int y)
+    public void Code128Ciz(Graphics g, string kod, int x, int y)
     {
         Ciz(g, new Code128Writer().encode(kod), kod, x, y);
     }
 
-    // Code 39
-    public void cf(Graphics g, string kod, int x, int y)
+    public void Code39Ciz(Graphics g, string kod, int x, int y)
     {
         Ciz(g, new Code39Writer().encode(kod), kod, x, y);
     }
 
-    // EAN-8
-    public void ch(Graphics g, string kod, int x, int y)
+    public void Ean8Ciz(Graphics g, string kod, int x, int y)
     {
         Ciz(g, new EAN8Writer().encode(kod), kod, x, y);
     }
