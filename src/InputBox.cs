@@ -3,13 +3,13 @@ using System.Windows.Forms;
 
 /// <summary>
 /// A text box for numbers: digits, control keys, the current culture's decimal separator and
-/// negative sign are let in, a space only after hm(true), and every other key is refused.
+/// negative sign are let in, a space only after BoslukIzinVer(true), and every other key is refused.
 /// </summary>
 public sealed class InputBox : TextBox
 {
     private bool boslukIzni;
 
-    public void hm(bool izin)
+    public void BoslukIzinVer(bool izin)
     {
         boslukIzni = izin;
     }

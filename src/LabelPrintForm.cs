@@ -912,126 +912,126 @@ public sealed class LabelPrintForm : Form
         label25.TabIndex = 79;
         label25.Text = StringTable.ik(487495795);
 
-        BarkodAgacGenisligi.hm(false);
+        BarkodAgacGenisligi.BoslukIzinVer(false);
         BarkodAgacGenisligi.Location = new Point(108, 248);
         BarkodAgacGenisligi.Name = StringTable.ik(487495688);
         BarkodAgacGenisligi.Size = new Size(31, 20);
         BarkodAgacGenisligi.TabIndex = 77;
         BarkodAgacGenisligi.Text = StringTable.ik(487495709);
 
-        ReyonBoslukKutusu.hm(false);
+        ReyonBoslukKutusu.BoslukIzinVer(false);
         ReyonBoslukKutusu.Location = new Point(401, 99);
         ReyonBoslukKutusu.Name = StringTable.ik(487495718);
         ReyonBoslukKutusu.Size = new Size(31, 20);
         ReyonBoslukKutusu.TabIndex = 72;
         ReyonBoslukKutusu.Text = StringTable.ik(487495731);
 
-        ReyonBoyutuKutusu.hm(false);
+        ReyonBoyutuKutusu.BoslukIzinVer(false);
         ReyonBoyutuKutusu.Location = new Point(357, 97);
         ReyonBoyutuKutusu.Name = StringTable.ik(487495739);
         ReyonBoyutuKutusu.Size = new Size(31, 20);
         ReyonBoyutuKutusu.TabIndex = 71;
         ReyonBoyutuKutusu.Text = StringTable.ik(487494751);
 
-        BarkoduKonumu.hm(false);
+        BarkoduKonumu.BoslukIzinVer(false);
         BarkoduKonumu.Location = new Point(401, 149);
         BarkoduKonumu.Name = StringTable.ik(487496150);
         BarkoduKonumu.Size = new Size(31, 20);
         BarkoduKonumu.TabIndex = 67;
         BarkoduKonumu.Text = StringTable.ik(487496162);
 
-        DetayUrunAdiBoyutu.hm(false);
+        DetayUrunAdiBoyutu.BoslukIzinVer(false);
         DetayUrunAdiBoyutu.Location = new Point(357, 147);
         DetayUrunAdiBoyutu.Name = StringTable.ik(487496170);
         DetayUrunAdiBoyutu.Size = new Size(31, 20);
         DetayUrunAdiBoyutu.TabIndex = 66;
         DetayUrunAdiBoyutu.Text = StringTable.ik(487496162);
 
-        DetayGenisligiTextBox.hm(false);
+        DetayGenisligiTextBox.BoslukIzinVer(false);
         DetayGenisligiTextBox.Location = new Point(377, 430);
         DetayGenisligiTextBox.Name = StringTable.ik(487496187);
         DetayGenisligiTextBox.Size = new Size(39, 20);
         DetayGenisligiTextBox.TabIndex = 59;
         DetayGenisligiTextBox.Text = StringTable.ik(487496080);
 
-        DetayIconYukseklikTextBox.hm(false);
+        DetayIconYukseklikTextBox.BoslukIzinVer(false);
         DetayIconYukseklikTextBox.Location = new Point(376, 456);
         DetayIconYukseklikTextBox.Name = StringTable.ik(487496089);
         DetayIconYukseklikTextBox.Size = new Size(39, 20);
         DetayIconYukseklikTextBox.TabIndex = 58;
         DetayIconYukseklikTextBox.Text = StringTable.ik(487496080);
 
-        SolBosBarkoduKonumTextBox.hm(false);
+        SolBosBarkoduKonumTextBox.BoslukIzinVer(false);
         SolBosBarkoduKonumTextBox.Location = new Point(401, 123);
         SolBosBarkoduKonumTextBox.Name = StringTable.ik(487496118);
         SolBosBarkoduKonumTextBox.Size = new Size(31, 20);
         SolBosBarkoduKonumTextBox.TabIndex = 56;
         SolBosBarkoduKonumTextBox.Text = StringTable.ik(487496162);
 
-        SkAlt.hm(false);
+        SkAlt.BoslukIzinVer(false);
         SkAlt.Location = new Point(401, 73);
         SkAlt.Name = StringTable.ik(487496002);
         SkAlt.Size = new Size(31, 20);
         SkAlt.TabIndex = 53;
         SkAlt.Text = StringTable.ik(487495731);
 
-        AdetBoyutuKutusu.hm(false);
+        AdetBoyutuKutusu.BoslukIzinVer(false);
         AdetBoyutuKutusu.Location = new Point(357, 71);
         AdetBoyutuKutusu.Name = StringTable.ik(487496031);
         AdetBoyutuKutusu.Size = new Size(31, 20);
         AdetBoyutuKutusu.TabIndex = 52;
         AdetBoyutuKutusu.Text = StringTable.ik(487494751);
 
-        AltYaziBoyutuKutusu.hm(false);
+        AltYaziBoyutuKutusu.BoslukIzinVer(false);
         AltYaziBoyutuKutusu.Location = new Point(357, 194);
         AltYaziBoyutuKutusu.Name = StringTable.ik(487496047);
         AltYaziBoyutuKutusu.Size = new Size(31, 20);
         AltYaziBoyutuKutusu.TabIndex = 48;
         AltYaziBoyutuKutusu.Text = StringTable.ik(487494751);
 
-        DetayBosbarkodAlanx.hm(false);
+        DetayBosbarkodAlanx.BoslukIzinVer(false);
         DetayBosbarkodAlanx.Location = new Point(265, 430);
         DetayBosbarkodAlanx.Name = StringTable.ik(487496063);
         DetayBosbarkodAlanx.Size = new Size(39, 20);
         DetayBosbarkodAlanx.TabIndex = 45;
         DetayBosbarkodAlanx.Text = StringTable.ik(487494898);
 
-        DetayBosbarkodAlan.hm(false);
+        DetayBosbarkodAlan.BoslukIzinVer(false);
         DetayBosbarkodAlan.Location = new Point(264, 456);
         DetayBosbarkodAlan.Name = StringTable.ik(487495949);
         DetayBosbarkodAlan.Size = new Size(39, 20);
         DetayBosbarkodAlan.TabIndex = 43;
         DetayBosbarkodAlan.Text = StringTable.ik(487496080);
 
-        AltBoslukKutusu.hm(false);
+        AltBoslukKutusu.BoslukIzinVer(false);
         AltBoslukKutusu.Location = new Point(401, 174);
         AltBoslukKutusu.Name = StringTable.ik(487495955);
         AltBoslukKutusu.Size = new Size(31, 20);
         AltBoslukKutusu.TabIndex = 41;
         AltBoslukKutusu.Text = StringTable.ik(487495983);
 
-        DetayTabloYukseklik.hm(false);
+        DetayTabloYukseklik.BoslukIzinVer(false);
         DetayTabloYukseklik.Location = new Point(168, 456);
         DetayTabloYukseklik.Name = StringTable.ik(487495991);
         DetayTabloYukseklik.Size = new Size(39, 20);
         DetayTabloYukseklik.TabIndex = 36;
         DetayTabloYukseklik.Text = StringTable.ik(487494752);
 
-        BarkoduBoyutu.hm(false);
+        BarkoduBoyutu.BoslukIzinVer(false);
         BarkoduBoyutu.Location = new Point(357, 172);
         BarkoduBoyutu.Name = StringTable.ik(487496391);
         BarkoduBoyutu.Size = new Size(31, 20);
         BarkoduBoyutu.TabIndex = 34;
         BarkoduBoyutu.Text = StringTable.ik(487494751);
 
-        DetayTabloGenisligi.hm(false);
+        DetayTabloGenisligi.BoslukIzinVer(false);
         DetayTabloGenisligi.Location = new Point(169, 432);
         DetayTabloGenisligi.Name = StringTable.ik(487496406);
         DetayTabloGenisligi.Size = new Size(39, 20);
         DetayTabloGenisligi.TabIndex = 32;
         DetayTabloGenisligi.Text = StringTable.ik(487494752);
 
-        BarkodOlcusu.hm(false);
+        BarkodOlcusu.BoslukIzinVer(false);
         BarkodOlcusu.Location = new Point(357, 121);
         BarkodOlcusu.Name = StringTable.ik(487496422);
         BarkodOlcusu.Size = new Size(31, 20);

@@ -70,7 +70,7 @@ public sealed class MainForm : Form
         // 
         // TextBox1
         // 
-        TextBox1.hm(false);
+        TextBox1.BoslukIzinVer(false);
         TextBox1.Location = new Point(123, 22);
         TextBox1.Name = StringTable.ik(487491457);
         TextBox1.ReadOnly = true;
@@ -79,7 +79,7 @@ public sealed class MainForm : Form
         // 
         // TextBox2
         // 
-        TextBox2.hm(false);
+        TextBox2.BoslukIzinVer(false);
         TextBox2.Location = new Point(123, 50);
         TextBox2.Name = StringTable.ik(487491487);
         TextBox2.Size = new Size(186, 20);

@@ -123,7 +123,7 @@ public class EtiketTests
         Assert.False(reddedilir('\b'));
         Assert.False(reddedilir(System.Globalization.CultureInfo.CurrentCulture.NumberFormat.NegativeSign[0]));
         Assert.True(reddedilir(' '));
-        kutu.hm(true);
+        kutu.BoslukIzinVer(true);
         Assert.False(reddedilir(' '));
     }
 }
