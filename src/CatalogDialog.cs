@@ -1,5 +1,6 @@
 /// <summary>
-/// Adds a brand to the katalog table; every handler added through hy is called after each add.
+/// Adds a brand to the katalog table; every handler added through AddChangedHandler is called
+/// after each add.
 /// </summary>
 public sealed class CatalogDialog : IsimEkleDialog
 {
@@ -10,7 +11,7 @@ public sealed class CatalogDialog : IsimEkleDialog
     {
     }
 
-    public void hy(CatalogChangedHandler degisti)
+    public void AddChangedHandler(CatalogChangedHandler degisti)
     {
         this.degisti += degisti;
     }

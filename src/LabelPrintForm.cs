@@ -15,8 +15,8 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     public LabelPrintForm()
     {
-        displayKatalog.hy(new CatalogDialog.CatalogChangedHandler(KatalogDegisti));
-        displaySecenekler.hj(new OptionsDialog.OptionsChangedHandler(SeceneklerDegisti));
+        displayKatalog.AddChangedHandler(new CatalogDialog.CatalogChangedHandler(KatalogDegisti));
+        displaySecenekler.AddChangedHandler(new OptionsDialog.OptionsChangedHandler(SeceneklerDegisti));
         displayBarkodFormu.AddSelectionHandler(new BarcodeForm.ItemSelectedHandler(BarkodDegis));
         InitializeComponent();
     }

@@ -1,5 +1,6 @@
 /// <summary>
-/// Adds an option to the secenekler table; every handler added through hj is called after each add.
+/// Adds an option to the secenekler table; every handler added through AddChangedHandler is
+/// called after each add.
 /// </summary>
 public sealed class OptionsDialog : IsimEkleDialog
 {
@@ -10,7 +11,7 @@ public sealed class OptionsDialog : IsimEkleDialog
     {
     }
 
-    public void hj(OptionsChangedHandler degisti)
+    public void AddChangedHandler(OptionsChangedHandler degisti)
     {
         this.degisti += degisti;
     }

@@ -12,9 +12,9 @@ public class DialogTests
         Yardimci.Klasor();
         int katalogBildirimi = 0, secenekBildirimi = 0;
         var katalog = new CatalogDialog();
-        katalog.hy(() => katalogBildirimi++);
+        katalog.AddChangedHandler(() => katalogBildirimi++);
         var secenekler = new OptionsDialog();
-        secenekler.hj(() => secenekBildirimi++);
+        secenekler.AddChangedHandler(() => secenekBildirimi++);
 
         foreach (var (dialog, isim) in new (Form, string)[] { (katalog, "Marka A"), (secenekler, "Kantar") })
         {
