@@ -10,7 +10,7 @@ internal sealed partial class MessageDialog : Form
         var _ok = new Button();
         var _pic = new PictureBox();
         SuspendLayout();
-        _pic.Image = (Image)az(icon);
+        _pic.Image = IconImage(icon);
         _pic.Location = new Point(8, 8);
         _pic.Size = new Size(48, 48);
         _pic.TabStop = false;
@@ -21,17 +21,10 @@ internal sealed partial class MessageDialog : Form
         _ok.Location = new Point(169, 162);
         _ok.TabIndex = 0;
         _ok.Text = StringTable.ik(487490707);
-        _ok.Click += this.az;
+        _ok.Click += this._ok_Click;
         AutoScaleBaseSize = new Size(5, 13);
         ClientSize = new Size(388, 197);
-        {
-            var withBlock = Controls;
-            Control[] controls = new Control[3];
-            controls[0] = _ok;
-            controls[1] = _lbl;
-            controls[2] = _pic;
-            withBlock.AddRange(controls);
-        }
+        Controls.AddRange(new Control[] { _ok, _lbl, _pic });
 
         AcceptButton = _ok;
         CancelButton = _ok;
@@ -47,12 +40,12 @@ internal sealed partial class MessageDialog : Form
     /// <summary>
     /// The image of the SystemIcons icon of that name: Information, Warning, Error, Question...
     /// </summary>
-    private Image az(string icon)
+    private Image IconImage(string icon)
     {
         return ((Icon)typeof(SystemIcons).GetProperty(icon).GetValue(null, null)).ToBitmap();
     }
 
-    private void az(object sender, System.EventArgs e)
+    private void _ok_Click(object sender, System.EventArgs e)
     {
         Close();
     }
