@@ -28,19 +28,19 @@ public sealed class BarcodeForm : Form
     OleDbCommand arama = new OleDbCommand();
     string sorgu;
     OleDbDataReader dr;
-    public delegate void ItemSelectedHandler(string best);
-    ItemSelectedHandler atat;
+    public delegate void ItemSelectedHandler(string barkod);
+    ItemSelectedHandler secimIsleyicisi;
 
-    public void AddSelectionHandler(ItemSelectedHandler atat)
+    public void AddSelectionHandler(ItemSelectedHandler isleyici)
     {
-        this.atat += atat;
+        secimIsleyicisi += isleyici;
 
     }
 
-    public void RemoveSelectionHandler(ItemSelectedHandler atat)
+    public void RemoveSelectionHandler(ItemSelectedHandler isleyici)
     {
 
-        this.atat -= atat;
+        secimIsleyicisi -= isleyici;
     }
 
 
@@ -150,7 +150,7 @@ public sealed class BarcodeForm : Form
         silMenuItem.Name = "silMenuItem";
         silMenuItem.Size = new System.Drawing.Size(122, 22);
         silMenuItem.Text = "Sil";
-        silMenuItem.Click += new EventHandler(sils_Click);
+        silMenuItem.Click += new EventHandler(silMenuItem_Click);
         // 
         // barkodComboBox
         // 
@@ -248,14 +248,14 @@ public sealed class BarcodeForm : Form
         this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
         this.Name = "BarcodeForm";
         this.Text = "Barkod Ara";
-        this.Load += new EventHandler(arac_Load);
+        this.Load += new EventHandler(BarcodeForm_Load);
         ((System.ComponentModel.ISupportInitialize)(dataGridView1)).EndInit();
         contextMenuStrip1.ResumeLayout(false);
         this.ResumeLayout(false);
         this.PerformLayout();
     }
 
-    private void arac_Load(object sender, EventArgs e)
+    private void BarcodeForm_Load(object sender, EventArgs e)
     {
 
         // Both lists are loaded once on open; they are not refreshed after a delete.
@@ -275,13 +275,13 @@ public sealed class BarcodeForm : Form
         // receives it before the form closes.
         string secilen = dataGridView1.CurrentRow.Cells[0].Value.ToString();
         // Throws if no handler was added, since the delegate is then null.
-        atat(secilen);
+        secimIsleyicisi(secilen);
         Close();
     }
 
-    private void sils_Click(object sender, EventArgs e)
+    private void silMenuItem_Click(object sender, EventArgs e)
     {
-        silveengelle();
+        sil();
     }
 
     private void isimleri_doldur()
@@ -386,7 +386,7 @@ public sealed class BarcodeForm : Form
         dataGridView1.DataSource = dt1;
     }
 
-    private void silveengelle()
+    private void sil()
     {
         // Before any search, or after one that found nothing, there is no row to delete.
         if (dataGridView1.CurrentRow == null)
