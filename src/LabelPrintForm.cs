@@ -225,8 +225,8 @@ public sealed class LabelPrintForm : Form
     private void BarkodKaydiGetir()
     {
         comboBox2.Items.Clear();
-        DetayProseedsODB.Open();
-        DetayIconKomutu.Connection = DetayProseedsODB;
+        Baglanti.Open();
+        DetayIconKomutu.Connection = Baglanti;
         DetayIconKomutu.CommandText = StringTable.ik(487495099);
         BarkodOkuyucu = DetayIconKomutu.ExecuteReader();
         while (BarkodOkuyucu.Read())
@@ -234,14 +234,14 @@ public sealed class LabelPrintForm : Form
             comboBox2.Items.Add(BarkodOkuyucu[StringTable.ik(487495016)].ToString());
         }
         BarkodOkuyucu.Close();
-        DetayProseedsODB.Close();
+        Baglanti.Close();
     }
 
     private void MarkalariGetir()
     {
         comboBox1.Items.Clear();
-        DetayProseedsODB.Open();
-        DetayIconKomutu.Connection = DetayProseedsODB;
+        Baglanti.Open();
+        DetayIconKomutu.Connection = Baglanti;
         DetayIconKomutu.CommandText = StringTable.ik(487495025);
         BarkodOkuyucu = DetayIconKomutu.ExecuteReader();
         while (BarkodOkuyucu.Read())
@@ -249,7 +249,7 @@ public sealed class LabelPrintForm : Form
             comboBox1.Items.Add(BarkodOkuyucu[StringTable.ik(487495016)].ToString());
         }
         BarkodOkuyucu.Close();
-        DetayProseedsODB.Close();
+        Baglanti.Close();
     }
 
     private void MarkaEkleButonu_Click(object sender, EventArgs e)
@@ -269,8 +269,8 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     private void ResimYukleButonu_Click(object sender, EventArgs e)
     {
-        DetayProseedsODB.Open();
-        DetayIconKomutu.Connection = DetayProseedsODB;
+        Baglanti.Open();
+        DetayIconKomutu.Connection = Baglanti;
 
         if (DetayUrunAdiTextBox.Text != ValueIDi) // yeni değer mevcut değerle farklıymışsa bu aşamaya geçiyor yani farklı olan değer ekleniyor
         {
@@ -298,7 +298,7 @@ public sealed class LabelPrintForm : Form
             MessageBox.Show(StringTable.ik(487495583), StringTable.ik(487495336), MessageBoxButtons.OK, MessageBoxIcon.Information);
         }
 
-        DetayProseedsODB.Close();
+        Baglanti.Close();
     }
 
     /// <summary>
@@ -325,8 +325,8 @@ public sealed class LabelPrintForm : Form
     private void BarkodDegis(string urunAdi)
     {
         DetayUrunAdiTextBox.Text = urunAdi;
-        DetayProseedsODB.Open();
-        DetayIconKomutu.Connection = DetayProseedsODB;
+        Baglanti.Open();
+        DetayIconKomutu.Connection = Baglanti;
         DetayIconKomutu.CommandText = StringTable.ik(487495488) + Tirnak(DetayUrunAdiTextBox.Text) + StringTable.ik(487495540);
         OleDbDataReader Okuyucu = DetayIconKomutu.ExecuteReader();
         while (Okuyucu.Read())
@@ -344,7 +344,7 @@ public sealed class LabelPrintForm : Form
             Reyon.Text = Okuyucu[StringTable.ik(487493856)].ToString();
         }
         Okuyucu.Close();
-        DetayProseedsODB.Close();
+        Baglanti.Close();
         ValueIDi = urunAdi;
     }
 
@@ -360,8 +360,8 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     private void FirmaIconHizalariniGetir()
     {
-        DetayProseedsODB.Open();
-        DetayIconKomutu.Connection = DetayProseedsODB;
+        Baglanti.Open();
+        DetayIconKomutu.Connection = Baglanti;
         DetayIconKomutu.CommandText = StringTable.ik(487493879);
         OleDbDataReader Okuyucu = DetayIconKomutu.ExecuteReader();
         while (Okuyucu.Read())
@@ -384,7 +384,7 @@ public sealed class LabelPrintForm : Form
             BarkodAgacGenisligi.Text = Okuyucu[StringTable.ik(487494123)].ToString();
         }
         Okuyucu.Close();
-        DetayProseedsODB.Close();
+        Baglanti.Close();
     }
 
     /// <summary>
@@ -393,8 +393,8 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     private void FirmaIconHizalariniKaydet()
     {
-        DetayProseedsODB.Open();
-        DetayIconKomutu.Connection = DetayProseedsODB;
+        Baglanti.Open();
+        DetayIconKomutu.Connection = Baglanti;
         DetayIconKomutu.CommandText = StringTable.ik(487494136) + Tirnak(AdetBoyutuKutusu.Text) + StringTable.ik(487494042) + Tirnak(BarkodOlcusu.Text) + StringTable.ik(487494071) +
             Tirnak(BarkoduBoyutu.Text) + StringTable.ik(487493954) + Tirnak(AltYaziBoyutuKutusu.Text) + StringTable.ik(487493981) + Tirnak(SkAlt.Text) + StringTable.ik(487493987) +
             Tirnak(SolBosBarkoduKonumTextBox.Text) + StringTable.ik(487494012) + Tirnak(AltBoslukKutusu.Text) + StringTable.ik(487493890) + Tirnak(DetayGenisligiTextBox.Text) +
@@ -403,7 +403,7 @@ public sealed class LabelPrintForm : Form
             StringTable.ik(487494392) + Tirnak(DetayUrunAdiBoyutu.Text) + StringTable.ik(487494294) + Tirnak(BarkoduKonumu.Text) + StringTable.ik(487494318) +
             Tirnak(BarkodAgacGenisligi.Text) + StringTable.ik(487495540);
         DetayIconKomutu.ExecuteNonQuery();
-        DetayProseedsODB.Close();
+        Baglanti.Close();
     }
 
     /// <summary>
@@ -1234,7 +1234,7 @@ public sealed class LabelPrintForm : Form
     private BarcodeForm displayBarkodFormu = new BarcodeForm();
     private OptionsDialog displaySecenekler = new OptionsDialog();
     private CatalogDialog displayKatalog = new CatalogDialog();
-    private OleDbConnection DetayProseedsODB = new OleDbConnection(StringTable.ik(487494711));
+    private OleDbConnection Baglanti = new OleDbConnection(StringTable.ik(487494711));
     private OleDbCommand DetayIconKomutu = new OleDbCommand();
     private Size LoagiEtiketBoyutu = default(Size);
     private IContainer components = null;
