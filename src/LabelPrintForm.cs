@@ -207,7 +207,7 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     private void LabelPrintForm_Load(object sender, EventArgs e)
     {
-        BarkodKaydiGetir();
+        SecenekleriGetir();
         MarkalariGetir();
         FirmaIconHizalariniGetir();
         // IconOlustur passes SelectedIndex + 1, so an index must be selected before drawing.
@@ -222,7 +222,7 @@ public sealed class LabelPrintForm : Form
     /// a call throws in between, the connection stays open and the next Open throws
     /// InvalidOperationException.
     /// </summary>
-    private void BarkodKaydiGetir()
+    private void SecenekleriGetir()
     {
         comboBox2.Items.Clear();
         Baglanti.Open();
@@ -267,7 +267,7 @@ public sealed class LabelPrintForm : Form
     /// box inserts a new row; the same name updates the row keyed by ValueIDi. ValueIDi starts as
     /// null, so the first save always inserts, even with an empty box.
     /// </summary>
-    private void ResimYukleButonu_Click(object sender, EventArgs e)
+    private void UrunKaydetButonu_Click(object sender, EventArgs e)
     {
         Baglanti.Open();
         DetayIconKomutu.Connection = Baglanti;
@@ -314,7 +314,7 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     private void SeceneklerDegisti()
     {
-        BarkodKaydiGetir();
+        SecenekleriGetir();
     }
 
     /// <summary>
@@ -487,7 +487,7 @@ public sealed class LabelPrintForm : Form
         textBox6 = new TextBox();
         MarkaEkle = new Button();
         TeraziEkleButonu = new Button();
-        ResimYukle = new Button();
+        UrunKaydet = new Button();
         label3 = new Label();
         label6 = new Label();
         label9 = new Label();
@@ -695,13 +695,13 @@ public sealed class LabelPrintForm : Form
         TeraziEkleButonu.UseVisualStyleBackColor = true;
         TeraziEkleButonu.Click += new EventHandler(TeraziEkleButonu_Click);
 
-        ResimYukle.Location = new Point(357, 601);
-        ResimYukle.Name = StringTable.ik(487496872);
-        ResimYukle.Size = new Size(75, 62);
-        ResimYukle.TabIndex = 11;
-        ResimYukle.Text = StringTable.ik(487496894);
-        ResimYukle.UseVisualStyleBackColor = true;
-        ResimYukle.Click += new EventHandler(ResimYukleButonu_Click);
+        UrunKaydet.Location = new Point(357, 601);
+        UrunKaydet.Name = StringTable.ik(487496872);
+        UrunKaydet.Size = new Size(75, 62);
+        UrunKaydet.TabIndex = 11;
+        UrunKaydet.Text = StringTable.ik(487496894);
+        UrunKaydet.UseVisualStyleBackColor = true;
+        UrunKaydet.Click += new EventHandler(UrunKaydetButonu_Click);
 
         label3.AutoSize = true;
         label3.Location = new Point(131, 434);
@@ -1101,7 +1101,7 @@ public sealed class LabelPrintForm : Form
         Controls.Add(label3);
         Controls.Add(DetayTabloGenisligi);
         Controls.Add(BarkodOlcusu);
-        Controls.Add(ResimYukle);
+        Controls.Add(UrunKaydet);
         Controls.Add(TeraziEkleButonu);
         Controls.Add(MarkaEkle);
         Controls.Add(textBox4);
@@ -1181,7 +1181,7 @@ public sealed class LabelPrintForm : Form
     private TextBox textBox6;
     private Button MarkaEkle;
     private Button TeraziEkleButonu;
-    private Button ResimYukle;
+    private Button UrunKaydet;
     private InputBox BarkodOlcusu;
     private Label label3;
     private InputBox DetayTabloGenisligi;
