@@ -420,19 +420,19 @@ public sealed class LabelPrintForm : Form
         displayBarkodFormu.ShowDialog();
     }
 
-    private void Menu_SayfaAyarKaydet_Click(object sender, EventArgs e)
+    private void menu_SayfaAyarKaydet_Click(object sender, EventArgs e)
     {
         FirmaIconHizalariniKaydet();
         MessageBox.Show(StringTable.ik(487494335), StringTable.ik(487495336), MessageBoxButtons.OK, MessageBoxIcon.Information);
     }
 
-    private void menu_CikisTusu_Click(object sender, EventArgs e)
+    private void menu_Ayarlar_Click(object sender, EventArgs e)
     {
         SettingsForm Ayarlar = new SettingsForm();
         Ayarlar.ShowDialog();
     }
 
-    private void menu_TuselsiklerYazici_Click(object sender, EventArgs e)
+    private void menu_Yardim_Click(object sender, EventArgs e)
     {
         HelpForm Yardim = new HelpForm();
         Yardim.ShowDialog();
@@ -509,10 +509,10 @@ public sealed class LabelPrintForm : Form
         label12 = new Label();
         menuStrip1 = new MenuStrip();
         menu_DegisimIslemleri = new ToolStripMenuItem();
-        menu_Seriparallel = new ToolStripMenuItem();
-        menu_ProgramHakkında = new ToolStripMenuItem();
-        menu_CikisTusu = new ToolStripMenuItem();
-        menu_TuselsiklerYazici = new ToolStripMenuItem();
+        menu_SayfaAyarlari = new ToolStripMenuItem();
+        menu_SayfaAyarKaydet = new ToolStripMenuItem();
+        menu_Ayarlar = new ToolStripMenuItem();
+        menu_Yardim = new ToolStripMenuItem();
         comboBox5 = new ComboBox();
         iconAzalt = new CheckBox();
         label24 = new Label();
@@ -840,9 +840,9 @@ public sealed class LabelPrintForm : Form
 
         menuStrip1.Items.AddRange(new ToolStripItem[] {
             menu_DegisimIslemleri,
-            menu_Seriparallel,
-            menu_CikisTusu,
-            menu_TuselsiklerYazici});
+            menu_SayfaAyarlari,
+            menu_Ayarlar,
+            menu_Yardim});
         menuStrip1.Location = new Point(0, 0);
         menuStrip1.Name = StringTable.ik(487497288);
         menuStrip1.Size = new Size(546, 24);
@@ -854,26 +854,26 @@ public sealed class LabelPrintForm : Form
         menu_DegisimIslemleri.Text = StringTable.ik(487497220);
         menu_DegisimIslemleri.Click += new EventHandler(menu_DegisimIslemleri_Click);
 
-        menu_Seriparallel.DropDownItems.AddRange(new ToolStripItem[] {
-            menu_ProgramHakkında});
-        menu_Seriparallel.Name = StringTable.ik(487497239);
-        menu_Seriparallel.Size = new Size(55, 20);
-        menu_Seriparallel.Text = StringTable.ik(487497676);
+        menu_SayfaAyarlari.DropDownItems.AddRange(new ToolStripItem[] {
+            menu_SayfaAyarKaydet});
+        menu_SayfaAyarlari.Name = StringTable.ik(487497239);
+        menu_SayfaAyarlari.Size = new Size(55, 20);
+        menu_SayfaAyarlari.Text = StringTable.ik(487497676);
 
-        menu_ProgramHakkında.Name = StringTable.ik(487497695);
-        menu_ProgramHakkında.Size = new Size(156, 22);
-        menu_ProgramHakkında.Text = StringTable.ik(487497626);
-        menu_ProgramHakkında.Click += new EventHandler(Menu_SayfaAyarKaydet_Click);
+        menu_SayfaAyarKaydet.Name = StringTable.ik(487497695);
+        menu_SayfaAyarKaydet.Size = new Size(156, 22);
+        menu_SayfaAyarKaydet.Text = StringTable.ik(487497626);
+        menu_SayfaAyarKaydet.Click += new EventHandler(menu_SayfaAyarKaydet_Click);
 
-        menu_CikisTusu.Name = StringTable.ik(487497541);
-        menu_CikisTusu.Size = new Size(69, 20);
-        menu_CikisTusu.Text = StringTable.ik(487497598);
-        menu_CikisTusu.Click += new EventHandler(menu_CikisTusu_Click);
+        menu_Ayarlar.Name = StringTable.ik(487497541);
+        menu_Ayarlar.Size = new Size(69, 20);
+        menu_Ayarlar.Text = StringTable.ik(487497598);
+        menu_Ayarlar.Click += new EventHandler(menu_Ayarlar_Click);
 
-        menu_TuselsiklerYazici.Name = StringTable.ik(487497493);
-        menu_TuselsiklerYazici.Size = new Size(116, 20);
-        menu_TuselsiklerYazici.Text = StringTable.ik(487495902);
-        menu_TuselsiklerYazici.Click += new EventHandler(menu_TuselsiklerYazici_Click);
+        menu_Yardim.Name = StringTable.ik(487497493);
+        menu_Yardim.Size = new Size(116, 20);
+        menu_Yardim.Text = StringTable.ik(487495902);
+        menu_Yardim.Click += new EventHandler(menu_Yardim_Click);
 
         comboBox5.FormattingEnabled = true;
         comboBox5.Items.AddRange(new object[] {
@@ -1220,10 +1220,10 @@ public sealed class LabelPrintForm : Form
     private Label label12;
     private MenuStrip menuStrip1;
     private ToolStripMenuItem menu_DegisimIslemleri;
-    private ToolStripMenuItem menu_Seriparallel;
-    private ToolStripMenuItem menu_ProgramHakkında;
-    private ToolStripMenuItem menu_CikisTusu;
-    private ToolStripMenuItem menu_TuselsiklerYazici;
+    private ToolStripMenuItem menu_SayfaAyarlari;
+    private ToolStripMenuItem menu_SayfaAyarKaydet;
+    private ToolStripMenuItem menu_Ayarlar;
+    private ToolStripMenuItem menu_Yardim;
     private ComboBox comboBox5;
     private CheckBox iconAzalt;
     private InputBox BarkodAgacGenisligi;
