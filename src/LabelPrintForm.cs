@@ -120,7 +120,7 @@ public sealed class LabelPrintForm : Form
     /// must be zeroed before Print starts (PrintButton_Click does this). PrintPos is reloaded from
     /// the margin boxes on every page.
     /// </summary>
-    private void BasimGdb(object sender, PrintPageEventArgs e)
+    private void printDocument1_PrintPage(object sender, PrintPageEventArgs e)
     {
         PrintPos.X = Convert.ToInt32(DetayGenisligiTextBox.Text);
         PrintPos.Y = Convert.ToInt32(DetayIconYukseklikTextBox.Text);
@@ -133,32 +133,32 @@ public sealed class LabelPrintForm : Form
         Konum = e.PageBounds.Size.Height - KonYuk;
 
         int i = 0;
-        int EGenisligi = Convert.ToInt32(DetayTabloGenisligi.Text);
-        int EUksekligi = Convert.ToInt32(DetayTabloYukseklik.Text);
-        int ARAA = Convert.ToInt32(DetayBosbarkodAlan.Text);
-        int Aral = Convert.ToInt32(DetayBosbarkodAlanx.Text);
+        int SutunSayisi = Convert.ToInt32(DetayTabloGenisligi.Text);
+        int SatirSayisi = Convert.ToInt32(DetayTabloYukseklik.Text);
+        int SatirAraligi = Convert.ToInt32(DetayBosbarkodAlan.Text);
+        int SutunAraligi = Convert.ToInt32(DetayBosbarkodAlanx.Text);
 
-        while (Sayac < EUksekligi && PrintPos.Y < Konum)
+        while (Sayac < SatirSayisi && PrintPos.Y < Konum)
         {
             PrintPos.X = Convert.ToInt32(DetayGenisligiTextBox.Text);
             i = 0;
-            while (i < EGenisligi)
+            while (i < SutunSayisi)
             {
                 e.Graphics.DrawImage(BarkodResmi, PrintPos);
                 // The column step is the gap plus an equal share of the width left after the left
                 // margin, using integer division. For example, a width of 827, a margin of 20 and
                 // 3 columns give 807 / 3 = 269, and a gap of 5 gives 274. Values beyond Int16
                 // range throw OverflowException.
-                PrintPos.X += Aral + (Convert.ToInt16(SayfaGenisligi) -
+                PrintPos.X += SutunAraligi + (Convert.ToInt16(SayfaGenisligi) -
                     Convert.ToInt16(DetayGenisligiTextBox.Text)) /
                     Convert.ToInt16(DetayTabloGenisligi.Text);
                 i++;
             }
-            PrintPos.Y = PrintPos.Y + ARAA + KonYuk;
+            PrintPos.Y = PrintPos.Y + SatirAraligi + KonYuk;
             Sayac++;
             // Another page is requested only when the next row would not fit and rows are still
             // owed. Once Sayac reaches the row count, the page ends with no more pages.
-            e.HasMorePages = PrintPos.Y >= Konum && Sayac < EUksekligi;
+            e.HasMorePages = PrintPos.Y >= Konum && Sayac < SatirSayisi;
         }
     }
 
@@ -168,7 +168,7 @@ public sealed class LabelPrintForm : Form
     /// </summary>
     private void PrintButton_Click(object sender, EventArgs e)
     {
-        IconYarat();
+        BaskiResmiYarat();
         Sayac = 0;
         printDialog1.Document = printDocument1;
 
@@ -176,7 +176,7 @@ public sealed class LabelPrintForm : Form
             printDocument1.Print();
     }
 
-    private void IconYarat()
+    private void BaskiResmiYarat()
     {
         //Ana form üzerinde icon çizdikten sonra bu icondaki bilgileri bitmap yapıp yazıcıya gönderiyoruz
 
@@ -189,15 +189,15 @@ public sealed class LabelPrintForm : Form
             BarkodResmi = new Bitmap(BoyutI.Width, BoyutI.Height, graph);
             Graphics GrafikI = Graphics.FromImage(BarkodResmi);
 
-            IntPtr itarafi = graph.GetHdc();
-            IntPtr BarkodYaz = GrafikI.GetHdc();
+            IntPtr EkranHdc = graph.GetHdc();
+            IntPtr ResimHdc = GrafikI.GetHdc();
 
             // 0xCC0020 is the GDI SRCCOPY raster operation, a straight pixel copy. The bitmap is
             // sized from Grafik.Size, but only the client rectangle is copied.
-            BitBlt(BarkodYaz, 0, 0, Grafik.ClientRectangle.Width, Grafik.ClientRectangle.Height, itarafi, 0, 0, 0xCC0020);
+            BitBlt(ResimHdc, 0, 0, Grafik.ClientRectangle.Width, Grafik.ClientRectangle.Height, EkranHdc, 0, 0, 0xCC0020);
             // Both device contexts are released here, then the bitmap's Graphics itself.
-            graph.ReleaseHdc(itarafi);
-            GrafikI.ReleaseHdc(BarkodYaz);
+            graph.ReleaseHdc(EkranHdc);
+            GrafikI.ReleaseHdc(ResimHdc);
             GrafikI.Dispose();
         }
     }
@@ -550,7 +550,7 @@ public sealed class LabelPrintForm : Form
 
         printDialog1.UseEXDialog = true;
 
-        printDocument1.PrintPage += new PrintPageEventHandler(BasimGdb);
+        printDocument1.PrintPage += new PrintPageEventHandler(printDocument1_PrintPage);
 
         Grafik.BackColor = Color.White;
         Grafik.Location = new Point(26, 274);

@@ -53,7 +53,7 @@ public class EtiketTests
             Yardimci.Alan<ComboBox>(pencere, "comboBox5").Text = turler[i];
             Yardimci.Alan<TextBox>(pencere, "DetayUrunAdiTextBox").Text = turler[i + 1];
             Yardimci.Alan<Button>(pencere, "CizButonu").PerformClick();
-            Yardimci.Cagir(pencere, "IconYarat");
+            Yardimci.Cagir(pencere, "BaskiResmiYarat");
 
             Assert.Equal(10 + 2 + 2 + 10 + 4 + 40 + 6 + 2 + 12 + 10, Yardimci.Alan<int>(pencere, "KonYuk"));
             Bitmap onizleme = (Bitmap)Yardimci.Alan<Image>(pencere, "BarkodResmi");
@@ -95,7 +95,7 @@ public class EtiketTests
             {
                 g.Clear(Color.White);
                 var olay = new PrintPageEventArgs(g, new Rectangle(20, 20, 787, 360), new Rectangle(0, 0, 827, 400), new PageSettings());
-                Yardimci.Cagir(pencere, "BasimGdb", pencere, olay);
+                Yardimci.Cagir(pencere, "printDocument1_PrintPage", pencere, olay);
                 Assert.Equal(sayfa.Devam, olay.HasMorePages);
             }
             Assert.Equal(sayfa.Etiket * 100, Koyu(kagit, new Rectangle(0, 0, 827, 400)));
