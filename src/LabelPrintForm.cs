@@ -214,7 +214,7 @@ public sealed class LabelPrintForm : Form
         comboBox6.SelectedIndex = 0;
         // The link's size is captured once after layout. The hover handlers double it and restore
         // it from this value.
-        LoagiEtiketBoyutu = LinkEtiket.Size;
+        LinkEtiketBoyutu = LinkEtiket.Size;
     }
 
     /// <summary>
@@ -263,16 +263,16 @@ public sealed class LabelPrintForm : Form
     }
 
     /// <summary>
-    /// ValueIDi holds the product name of the record last loaded or saved. A different name in the
-    /// box inserts a new row; the same name updates the row keyed by ValueIDi. ValueIDi starts as
-    /// null, so the first save always inserts, even with an empty box.
+    /// KayitliUrunAdi holds the product name of the record last loaded or saved. A different name in
+    /// the box inserts a new row; the same name updates the row keyed by KayitliUrunAdi, which
+    /// starts as null, so the first save always inserts, even with an empty box.
     /// </summary>
     private void UrunKaydetButonu_Click(object sender, EventArgs e)
     {
         Baglanti.Open();
         DetayIconKomutu.Connection = Baglanti;
 
-        if (DetayUrunAdiTextBox.Text != ValueIDi) // yeni değer mevcut değerle farklıymışsa bu aşamaya geçiyor yani farklı olan değer ekleniyor
+        if (DetayUrunAdiTextBox.Text != KayitliUrunAdi) // yeni değer mevcut değerle farklıymışsa bu aşamaya geçiyor yani farklı olan değer ekleniyor
         {
             DetayIconKomutu.CommandText = StringTable.ik(487494940) + Tirnak(DetayUrunAdiTextBox.Text) + StringTable.ik(487495303) + Tirnak(TeraziTextbox.Text) + StringTable.ik(487495303) +
                 Tirnak(BarkodAdiTextBox.Text) + StringTable.ik(487495303) + Tirnak(comboBox1.Text) + StringTable.ik(487495303) + Tirnak(comboBox2.Text) + StringTable.ik(487495303) +
@@ -284,7 +284,7 @@ public sealed class LabelPrintForm : Form
 
             // After an insert the new name becomes the key, so saving again updates that row
             // instead of adding another.
-            ValueIDi = DetayUrunAdiTextBox.Text;
+            KayitliUrunAdi = DetayUrunAdiTextBox.Text;
         }
         else//yeni değer ekli değere eşitse 
         {
@@ -292,7 +292,7 @@ public sealed class LabelPrintForm : Form
                 Tirnak(comboBox1.Text) + StringTable.ik(487495287) + Tirnak(comboBox2.Text) + StringTable.ik(487495170) + Tirnak(textBox3.Text) + StringTable.ik(487495184) +
                 Tirnak(textBox5.Text) + StringTable.ik(487495206) + Tirnak(textBox6.Text) + StringTable.ik(487495220) + Tirnak(textBox4.Text) + StringTable.ik(487495226) +
                 Tirnak(AdetTextBox.Text) + StringTable.ik(487495636) + Tirnak(BarkodIconum.Text) + StringTable.ik(487495655) + Tirnak(Reyon.Text) + StringTable.ik(487495666) +
-                Tirnak(ValueIDi) + StringTable.ik(487495574);
+                Tirnak(KayitliUrunAdi) + StringTable.ik(487495574);
             DetayIconKomutu.ExecuteNonQuery();
 
             MessageBox.Show(StringTable.ik(487495583), StringTable.ik(487495336), MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -319,8 +319,8 @@ public sealed class LabelPrintForm : Form
 
     /// <summary>
     /// Fills the fields from the matching rows, and the last row read wins. If nothing matches, the
-    /// other fields keep their previous values, yet ValueIDi is still set, so the next save goes
-    /// down the update path.
+    /// other fields keep their previous values, yet KayitliUrunAdi is still set, so the next save
+    /// goes down the update path.
     /// </summary>
     private void BarkodDegis(string urunAdi)
     {
@@ -345,7 +345,7 @@ public sealed class LabelPrintForm : Form
         }
         Okuyucu.Close();
         Baglanti.Close();
-        ValueIDi = urunAdi;
+        KayitliUrunAdi = urunAdi;
     }
 
     private void LinkEtiket_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -440,14 +440,14 @@ public sealed class LabelPrintForm : Form
 
     private void LinkEtiket_MouseEnter(object sender, EventArgs e)
     {
-        LinkEtiket.Width = LoagiEtiketBoyutu.Width * 2;
-        LinkEtiket.Height = LoagiEtiketBoyutu.Height * 2;
+        LinkEtiket.Width = LinkEtiketBoyutu.Width * 2;
+        LinkEtiket.Height = LinkEtiketBoyutu.Height * 2;
     }
 
     private void LinkEtiket_MouseLeave(object sender, EventArgs e)
     {
-        LinkEtiket.Width = LoagiEtiketBoyutu.Width;
-        LinkEtiket.Height = LoagiEtiketBoyutu.Height;
+        LinkEtiket.Width = LinkEtiketBoyutu.Width;
+        LinkEtiket.Height = LinkEtiketBoyutu.Height;
     }
 
     protected override void Dispose(bool disposing)
@@ -1140,7 +1140,7 @@ public sealed class LabelPrintForm : Form
     [DllImport("gdi32.dll")]
     private static extern long BitBlt(IntPtr hdcDest, int xDest, int yDest, int wDest, int hDest, IntPtr hdcSource, int xSrc, int ySrc, int RasterOp);
 
-    private string ValueIDi;
+    private string KayitliUrunAdi;
     private Graphics grafik;
     private float AralikX;
     private float BarkodYuksekligi;
@@ -1236,6 +1236,6 @@ public sealed class LabelPrintForm : Form
     private CatalogDialog displayKatalog = new CatalogDialog();
     private OleDbConnection Baglanti = new OleDbConnection(StringTable.ik(487494711));
     private OleDbCommand DetayIconKomutu = new OleDbCommand();
-    private Size LoagiEtiketBoyutu = default(Size);
+    private Size LinkEtiketBoyutu;
     private IContainer components = null;
 }
